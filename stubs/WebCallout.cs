@@ -21,6 +21,8 @@ namespace Plf.Ramco.WebCallout.Interface
         bool Constructor_After_InitializeControls(ref Hashtable htContextItems);
         bool Constructor_End(ref Dictionary<string, object> htContextItems);
         bool Constructor_End(ref Hashtable htContextItems);
+        void InitializeControls_Start(ref Dictionary<string, object> htContextItems);
+        void InitializeControls_End(ref Dictionary<string, object> htContextItems);
         bool PerformTask_Start(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems);
         bool PerformTask_Start(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems);
         bool PerformTask_After_Context(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker);
