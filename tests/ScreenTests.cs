@@ -5,7 +5,6 @@ using System.Xml;
 using Plf.Ramco.WebCallout.Interface;
 using Ramco.VW.RT.State;
 using Ramco.VW.RT.Web.Core;
-using rtclmedtrmcl_;
 using Xunit;
 
 namespace rtclmedtrmcl_.Tests
@@ -16,6 +15,16 @@ namespace rtclmedtrmcl_.Tests
     public class ScreenTests
     {
         public static TheoryData<Type> Screens = new TheoryData<Type> { typeof(UiProfileIlbo), typeof(UiProfileIlboHandler) };
+
+        // What the runtime hands to the hooks; xunit makes a new instance of this class for each test.
+        private Dictionary<string, object> htDictionary = new Dictionary<string, object>();
+        private Hashtable htTable = new Hashtable();
+        private ISessionManager ISManager = new SessionManager();
+        private IMessage IMsg = new MessageList();
+        private IScreenObjectLauncher IHandler = null;
+        private IDataBroker IDBroker = null;
+        private bool bServiceResult = false;
+        private Exception ex = new Exception("step failed");
 
         [Theory, MemberData(nameof(Screens))]
         public void ScreenMembersGiveTheirDefaults(Type tScreen)
@@ -55,8 +64,6 @@ namespace rtclmedtrmcl_.Tests
         public void ConstructorHooksLetConstructionGoOn(Type tScreen)
         {
             IIlboCallOut oCallOut = (IIlboCallOut)Activator.CreateInstance(tScreen);
-            Dictionary<string, object> htDictionary = new Dictionary<string, object>();
-            Hashtable htTable = new Hashtable();
 
             Assert.True(oCallOut.Constructor_Start(ref htDictionary));
             Assert.True(oCallOut.Constructor_After_AddViewInfo(ref htDictionary));
@@ -72,15 +79,7 @@ namespace rtclmedtrmcl_.Tests
         public void PerformTaskHooksLetTheTaskGoOnWithAnEmptyURL(Type tScreen)
         {
             IIlboCallOut oCallOut = (IIlboCallOut)Activator.CreateInstance(tScreen);
-            Dictionary<string, object> htDictionary = new Dictionary<string, object>();
-            Hashtable htTable = new Hashtable();
             IContext ISMContext = (IContext)oCallOut;
-            ISessionManager ISManager = new SessionManager();
-            IMessage IMsg = ISManager.GetMessageObject();
-            IScreenObjectLauncher IHandler = null;
-            IDataBroker IDBroker = null;
-            bool bServiceResult = false;
-            Exception ex = new Exception("service failed");
             List<string> urls = new List<string>();
             string sTargetURL;
 
@@ -105,10 +104,7 @@ namespace rtclmedtrmcl_.Tests
         public void GetContextValueHooksGiveNull(Type tScreen)
         {
             IIlboCallOut oCallOut = (IIlboCallOut)Activator.CreateInstance(tScreen);
-            Dictionary<string, object> htDictionary = new Dictionary<string, object>();
-            Hashtable htTable = new Hashtable();
             string sContextName = "profile";
-            Exception ex = new Exception("context failed");
 
             Assert.Null(oCallOut.GetContextValue_Start(ref sContextName, ref htDictionary));
             Assert.Null(oCallOut.GetContextValue_End(ref sContextName, ref htDictionary));
@@ -122,16 +118,9 @@ namespace rtclmedtrmcl_.Tests
         public void AsynchronousHooksLetTheFlowGoOn(Type tScreen)
         {
             IIlboCallOut oCallOut = (IIlboCallOut)Activator.CreateInstance(tScreen);
-            Dictionary<string, object> htDictionary = new Dictionary<string, object>();
             VWRequestState reqState = new VWRequestState();
             IContext ISMContext = (IContext)oCallOut;
-            ISessionManager ISManager = new SessionManager();
-            IMessage IMsg = ISManager.GetMessageObject();
-            IScreenObjectLauncher IHandler = null;
-            IDataBroker IDBroker = null;
             IAsyncResult ar = null;
-            bool bServiceResult = false;
-            Exception ex = new Exception("service failed");
 
             Assert.True(oCallOut.BeginPerformTask_Start(null, reqState, ref htDictionary));
             Assert.True(oCallOut.BeginPerformTask_After_Context(null, reqState, ref htDictionary, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker));

@@ -1,7 +1,6 @@
 using System;
 using System.Web;
 using Ramco.VW.RT.State;
-using rtclmedtrmcl_;
 using Xunit;
 
 namespace rtclmedtrmcl_.Tests
