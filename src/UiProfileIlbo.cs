@@ -1538,9 +1538,6 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             }
         }
 
-        /// <summary>
-        /// This hook reports with the PreProcess1 label and code ILBO0011, as it stands.
-        /// </summary>
         public bool PreProcess2_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
             try
@@ -1551,7 +1548,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             }
             catch (Exception exx)
             {
-                FillMessageObject("rtclmrmclvepardtle : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("rtclmrmclvepardtle : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message + "", exx);
             }
         }
@@ -1564,7 +1561,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             }
             catch (Exception exx)
             {
-                FillMessageObject("rtclmrmclvepardtle : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("rtclmrmclvepardtle : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message + "", exx);
             }
         }
@@ -1649,9 +1646,6 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             }
         }
 
-        /// <summary>
-        /// The same label and code ILBO0011 are used here, as written.
-        /// </summary>
         public bool PreProcess3_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
             try
@@ -1662,7 +1656,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             }
             catch (Exception exx)
             {
-                FillMessageObject("rtclmrmclvepardtle : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("rtclmrmclvepardtle : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message + "", exx);
             }
         }
@@ -1675,7 +1669,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             }
             catch (Exception exx)
             {
-                FillMessageObject("rtclmrmclvepardtle : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("rtclmrmclvepardtle : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message + "", exx);
             }
         }

@@ -2484,9 +2484,7 @@ namespace rtclmedtrmcl_
             }
             catch (System.Exception exx)
             {
-                // This second-step hook logs under the PreProcess1 text and the first step's code,
-                // so its failures are filed with step one.
-                FillMessageObject("UiProfileIlboHandler : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("UiProfileIlboHandler : PreProcess2()", "ILBO0012", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -2505,8 +2503,7 @@ namespace rtclmedtrmcl_
             }
             catch (System.Exception exx)
             {
-                // Also logged under the first step's text and code, as in the dictionary overload.
-                FillMessageObject("UiProfileIlboHandler : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("UiProfileIlboHandler : PreProcess2()", "ILBO0012", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -2642,9 +2639,7 @@ namespace rtclmedtrmcl_
             }
             catch (System.Exception exx)
             {
-                // This third-step hook also logs under the PreProcess1 text and the first step's
-                // code.
-                FillMessageObject("UiProfileIlboHandler : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("UiProfileIlboHandler : PreProcess3()", "ILBO0013", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -2663,8 +2658,7 @@ namespace rtclmedtrmcl_
             }
             catch (System.Exception exx)
             {
-                // Logged under the first step's text and code, as in the dictionary overload.
-                FillMessageObject("UiProfileIlboHandler : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("UiProfileIlboHandler : PreProcess3()", "ILBO0013", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
