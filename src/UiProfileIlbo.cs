@@ -24,10 +24,9 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
 			try
 			{
 				// Null is returned for every control ID.
-				IControl ctrl = null;
+				return null;
 
 
-				return ctrl;
 
 			}
 			catch (Exception exx)
@@ -93,10 +92,9 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
 		{
 			try
 			{
-				IGlobalVariable retValue = null;
+				return null;
                
 
-				return retValue;
 			}
 			catch (Exception exx)
 			{
@@ -262,10 +260,9 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
                 // The value is boxed as an object, so callers receive a boxed boolean true for
                 // every context name. The _Start, _End and _ErrHdlr hooks below return null
                 // instead.
-                object retValue = (true);
+                return true;
 
 
-				return retValue;
 			}
 			catch (Exception exx)
 			{
@@ -288,8 +285,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             try
             {
                
-                bool retValue = true;
-                return retValue;
+                return true;
                 
                 
             }
@@ -306,8 +302,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             try
             {
               
-                bool retValue = true;
-                return retValue;
+                return true;
                 
                 
             }
@@ -321,8 +316,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             try
             {
                 
-                bool retValue = true;
-                return retValue;
+                return true;
                 
             }
             catch (Exception exx)
@@ -336,8 +330,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             try
             {
 
-                bool retValue = true;
-                return retValue;
+                return true;
 
             }
             catch (Exception exx)
@@ -350,8 +343,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             try
             {
                
-                bool retValue = true;
-                return retValue;
+                return true;
                 
             }
             catch (Exception exx)
@@ -365,8 +357,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             try
             {
 
-                bool retValue = true;
-                return retValue;
+                return true;
 
             }
             catch (Exception exx)
@@ -379,8 +370,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             try
             {
                
-                bool retValue = true;
-                return retValue;
+                return true;
                 
             }
             catch (Exception exx)
@@ -394,8 +384,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             try
             {
 
-                bool retValue = true;
-                return retValue;
+                return true;
 
             }
             catch (Exception exx)
@@ -687,9 +676,8 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
               
 
                 // The hook returns null for every control ID.
-                IControl ctrl = null;
+                return null;
                 
-                return ctrl;
                 
             }
             catch (Exception exx)
@@ -705,9 +693,8 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             {
 
 
-                IControl ctrl = null;
+                return null;
 
-                return ctrl;
 
             }
             catch (Exception exx)
@@ -721,9 +708,8 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             try
             {
                
-                IControl ctrl = null;
+                return null;
                 
-                return ctrl;
                 
             }
             catch (Exception exx)
@@ -738,9 +724,8 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             try
             {
 
-                IControl ctrl = null;
+                return null;
 
-                return ctrl;
 
             }
             catch (Exception exx)
@@ -756,8 +741,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             try
             {
                 
-                IControl ctrl = null;
-                return ctrl;
+                return null;
                 
 			}
             catch (Exception exxx)
@@ -771,8 +755,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
         {
             try
             {
-                IControl ctrl = null;
-                return ctrl;
+                return null;
             }
             catch (Exception exxx)
             {
@@ -912,8 +895,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
            
             try
             {
-                long retValue = 1;
-                return retValue;
+                return 1;
 
             }
             catch (Exception exx)
@@ -927,8 +909,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
         {
             try
             {
-                long retValue = 1;
-                return retValue;
+                return 1;
 
             }
             catch (Exception exx)
@@ -944,8 +925,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             try
             {
                 
-                long retValue = 1;
-                return retValue;
+                return 1;
                 
 			}
             catch (Exception exxx)
@@ -959,8 +939,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
         {
             try
             {
-                long retValue = 1;
-                return retValue;
+                return 1;
             }
             catch (Exception exxx)
             {
@@ -1068,8 +1047,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
            
             try
             {
-                IGlobalVariable retValue = null;
-                return retValue;
+                return null;
 
             }
             catch (Exception exx)
@@ -1083,8 +1061,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
         {
             try
             {
-                IGlobalVariable retValue = null;
-                return retValue;
+                return null;
 
             }
             catch (Exception exx)
@@ -1106,8 +1083,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             try
             {
                
-                bool retValue = true;
-                return retValue;
+                return true;
                 
             }
             catch (Exception exx)
@@ -1124,8 +1100,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             sTargetURL = "";
             try
             {
-                bool retValue = true;
-                return retValue;
+                return true;
 
             }
             catch (Exception exx)
@@ -1735,8 +1710,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
                
 
                 // Null is the default context value from this hook for any name.
-                object retValue = null;
-                return retValue;
+                return null;
                 
             }
             catch (Exception exx)
@@ -1752,8 +1726,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
         {
             try
             {
-                object retValue = null;
-                return retValue;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1766,8 +1739,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
            
             try
             {
-                object retValue = null;
-                return retValue;
+                return null;
                 
             }
             catch (Exception exx)
@@ -1781,8 +1753,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
         {
             try
             {
-                object retValue = null;
-                return retValue;
+                return null;
                 
             }
             catch (Exception exx)
@@ -1797,8 +1768,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
 		
             try
             {
-                object retValue = null;
-                return retValue;
+                return null;
                 
 			}
             catch (Exception exx)
@@ -1812,8 +1782,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
         {
             try
             {
-                object retValue = null;
-                return retValue;
+                return null;
 
             }
             catch (Exception exx)

@@ -31,8 +31,7 @@ namespace rtclmedtrmcl_
             try
             {
                 // Returns null for every control ID, so callers must handle a missing control.
-                IControl oControl = null;
-                return oControl;
+                return null;
             }
             catch (System.Exception exx)
             {
@@ -61,8 +60,7 @@ namespace rtclmedtrmcl_
             {
                 // Returns an empty string for every link, item and instance, including instances
                 // past the count reported by GetDataItemInstances.
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (System.Exception exx)
             {
@@ -142,8 +140,7 @@ namespace rtclmedtrmcl_
             try
             {
                 // Returns null for every variable name, so a caller must handle a missing global.
-                IGlobalVariable oControl = null;
-                return oControl;
+                return null;
             }
             catch (System.Exception exx)
             {
@@ -204,8 +201,7 @@ namespace rtclmedtrmcl_
             {
                 // Reports one instance for every link and data item, which matches the 1-based
                 // instance index used by GetDataItem: instance 1 is the only one.
-                long nValue = 1;
-                return nValue;
+                return 1;
             }
             catch (System.Exception exx)
             {
@@ -364,8 +360,7 @@ namespace rtclmedtrmcl_
             try
             {
                 // Returns an empty URI for every tab name, including null.
-                string sURI = "";
-                return sURI;
+                return "";
             }
             catch (System.Exception exx)
             {
@@ -407,7 +402,7 @@ namespace rtclmedtrmcl_
         /// Purpose     : To retrieve the Routing context data associated with the 
         ///             : context name. 
         /// Parameters  : sContextName - Name of the Routing context  
-        /// Returns     : sContext - returning the context value
+        /// Returns     : The context value
         /// </summary>
         public object GetContextValue(string sContextName)
         {
@@ -416,8 +411,7 @@ namespace rtclmedtrmcl_
                 // This returns boxed true for every context name, while the GetContextValue_Start,
                 // _End and _ErrHdlr hooks return null; callers that test for null get different
                 // answers from these two paths.
-                object sContext = true;
-                return sContext;
+                return true;
             }
             catch (System.Exception exx)
             {
@@ -1023,8 +1017,7 @@ namespace rtclmedtrmcl_
             try
             {
                 // Returns null for every control ID.
-                IControl oControl = null;
-                return oControl;
+                return null;
             }
             catch (System.Exception exx)
             {
@@ -1049,8 +1042,7 @@ namespace rtclmedtrmcl_
             try
             {
                 // Returns null for every control ID.
-                IControl oControl = null;
-                return oControl;
+                return null;
             }
             catch (System.Exception exx)
             {
@@ -1073,8 +1065,7 @@ namespace rtclmedtrmcl_
             try
             {
                 // Returns null for every control ID.
-                IControl oControl = null;
-                return oControl;
+                return null;
             }
             catch (System.Exception exx)
             {
@@ -1097,8 +1088,7 @@ namespace rtclmedtrmcl_
             try
             {
                 // Returns null for every control ID.
-                IControl oControl = null;
-                return oControl;
+                return null;
             }
             catch (System.Exception exx)
             {
@@ -1122,8 +1112,7 @@ namespace rtclmedtrmcl_
             try
             {
                 // The error hook also returns null, never a fallback control.
-                IControl oControl = null;
-                return oControl;
+                return null;
             }
             catch (System.Exception ex)
             {
@@ -1147,8 +1136,7 @@ namespace rtclmedtrmcl_
             try
             {
                 // Returns null, as in the dictionary overload.
-                IControl oControl = null;
-                return oControl;
+                return null;
             }
             catch (System.Exception ex)
             {
@@ -1173,8 +1161,7 @@ namespace rtclmedtrmcl_
             {
                 // Returns an empty string whatever the arguments; nInstance is not checked against
                 // the range 1 to the instance count.
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (System.Exception exx)
             {
@@ -1202,8 +1189,7 @@ namespace rtclmedtrmcl_
             try
             {
                 // Returns an empty string, as in the dictionary overload.
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (System.Exception exx)
             {
@@ -1229,8 +1215,7 @@ namespace rtclmedtrmcl_
             try
             {
                 // Returns an empty string.
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (System.Exception exx)
             {
@@ -1256,8 +1241,7 @@ namespace rtclmedtrmcl_
             try
             {
                 // Returns an empty string.
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (System.Exception exx)
             {
@@ -1285,8 +1269,7 @@ namespace rtclmedtrmcl_
             {
                 // The error hook returns an empty string rather than null, so callers can use the
                 // result without a null check.
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (System.Exception ex)
             {
@@ -1313,8 +1296,7 @@ namespace rtclmedtrmcl_
             try
             {
                 // Returns an empty string, as in the dictionary overload.
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (System.Exception ex)
             {
@@ -1340,8 +1322,7 @@ namespace rtclmedtrmcl_
             {
                 // Always one instance, whatever link or item name is given, including null or
                 // empty names.
-                long nValue = 1;
-                return nValue;
+                return 1;
             }
             catch (System.Exception exx)
             {
@@ -1365,8 +1346,7 @@ namespace rtclmedtrmcl_
             try
             {
                 // Always one instance, as in the dictionary overload.
-                long nValue = 1;
-                return nValue;
+                return 1;
             }
             catch (System.Exception exx)
             {
@@ -1390,8 +1370,7 @@ namespace rtclmedtrmcl_
             try
             {
                 // Always one instance.
-                long nValue = 1;
-                return nValue;
+                return 1;
             }
             catch (System.Exception exx)
             {
@@ -1415,8 +1394,7 @@ namespace rtclmedtrmcl_
             try
             {
                 // Always one instance.
-                long nValue = 1;
-                return nValue;
+                return 1;
             }
             catch (System.Exception exx)
             {
@@ -1442,8 +1420,7 @@ namespace rtclmedtrmcl_
             {
                 // The error hook also reports one instance, so a caller that loops from 1 to the
                 // count runs exactly once.
-                long nValue = 1;
-                return nValue;
+                return 1;
             }
             catch (System.Exception ex)
             {
@@ -1468,8 +1445,7 @@ namespace rtclmedtrmcl_
             try
             {
                 // Always one instance, as in the dictionary overload.
-                long nValue = 1;
-                return nValue;
+                return 1;
             }
             catch (System.Exception ex)
             {
@@ -1650,8 +1626,7 @@ namespace rtclmedtrmcl_
             try
             {
                 // Returns null for every variable name.
-                IGlobalVariable oControl = null;
-                return oControl;
+                return null;
             }
             catch (System.Exception exx)
             {
@@ -1676,8 +1651,7 @@ namespace rtclmedtrmcl_
             try
             {
                 // Returns null for every variable name.
-                IGlobalVariable oControl = null;
-                return oControl;
+                return null;
             }
             catch (System.Exception exx)
             {
@@ -2747,7 +2721,7 @@ namespace rtclmedtrmcl_
         ///             : context name. 
         /// Parameters  : htContextItems - Hashtable;Method level variables.
         ///             : sContextName - Name of the Routing context  
-        /// Returns     : sContext - returning the context value
+        /// Returns     : The context value
         /// </summary>
         public object GetContextValue_Start(ref string sContextName, ref Dictionary<string, object> htContextItems)
         {
@@ -2755,8 +2729,7 @@ namespace rtclmedtrmcl_
             {
                 // Returns null for every context name; a caller cannot tell a missing name from a
                 // name stored with a null value.
-                object sContext = null;
-                return sContext;
+                return null;
             }
             catch (System.Exception exx)
             {
@@ -2773,15 +2746,14 @@ namespace rtclmedtrmcl_
         ///             : context name. 
         /// Parameters  : htContextItems - Hashtable;Method level variables.
         ///             : sContextName - Name of the Routing context  
-        /// Returns     : sContext - returning the context value
+        /// Returns     : The context value
         /// </summary>
         public object GetContextValue_Start(ref string sContextName, ref Hashtable htContextItems)
         {
             try
             {
                 // Returns null for every context name, as in the dictionary overload.
-                object sContext = null;
-                return sContext;
+                return null;
             }
             catch (System.Exception exx)
             {
@@ -2797,15 +2769,14 @@ namespace rtclmedtrmcl_
         ///             : context name. 
         /// Parameters  : htContextItems - Hashtable;Method level variables.
         ///             : sContextName - Name of the Routing context  
-        /// Returns     : sContext - returning the context value
+        /// Returns     : The context value
         /// </summary>
         public object GetContextValue_End(ref string sContextName, ref Dictionary<string, object> htContextItems)
         {
             try
             {
                 // Returns null for every context name.
-                object sContext = null;
-                return sContext;
+                return null;
             }
             catch (System.Exception exx)
             {
@@ -2821,15 +2792,14 @@ namespace rtclmedtrmcl_
         ///             : context name. 
         /// Parameters  : htContextItems - Hashtable;Method level variables.
         ///             : sContextName - Name of the Routing context  
-        /// Returns     : sContext - returning the context value
+        /// Returns     : The context value
         /// </summary>
         public object GetContextValue_End(ref string sContextName, ref Hashtable htContextItems)
         {
             try
             {
                 // Returns null for every context name.
-                object sContext = null;
-                return sContext;
+                return null;
             }
             catch (System.Exception exx)
             {
@@ -2845,15 +2815,14 @@ namespace rtclmedtrmcl_
         ///             : context name. 
         /// Parameters  : htContextItems - Hashtable;Method level variables.
         ///             : sContextName - Name of the Routing context  
-        /// Returns     : sContext - returning the context value
+        /// Returns     : The context value
         /// </summary>
         public object GetContextValue_ErrHdlr(ref string sContextName, ref Dictionary<string, object> htContextItems, ref System.Exception ex)
         {
             try
             {
                 // The error hook also returns null, so a caller falling back to it gets no value.
-                object sContext = null;
-                return sContext;
+                return null;
             }
             catch (System.Exception exx)
             {
@@ -2869,15 +2838,14 @@ namespace rtclmedtrmcl_
         ///             : context name. 
         /// Parameters  : htContextItems - Hashtable;Method level variables.
         ///             : sContextName - Name of the Routing context  
-        /// Returns     : sContext - returning the context value
+        /// Returns     : The context value
         /// </summary>
         public object GetContextValue_ErrHdlr(ref string sContextName, ref Hashtable htContextItems, ref System.Exception ex)
         {
             try
             {
                 // Returns null, as in the dictionary overload.
-                object sContext = null;
-                return sContext;
+                return null;
             }
             catch (System.Exception exx)
             {
@@ -3253,8 +3221,7 @@ namespace rtclmedtrmcl_
             try
             {
                 // Returns an empty URI for every tab name.
-                string sURI = "";
-                return sURI;
+                return "";
             }
             catch (System.Exception exx)
             {
@@ -3276,8 +3243,7 @@ namespace rtclmedtrmcl_
             try
             {
                 // Returns an empty URI for every tab name.
-                string sURI = "";
-                return sURI;
+                return "";
             }
             catch (System.Exception exx)
             {
@@ -3299,8 +3265,7 @@ namespace rtclmedtrmcl_
             try
             {
                 // The error hook returns an empty URI rather than null.
-                string sURI = "";
-                return sURI;
+                return "";
             }
             catch (System.Exception exx)
             {
