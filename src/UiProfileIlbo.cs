@@ -36,7 +36,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
 				FillMessageObject("ep_ui_prf : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exx.Message);
 				// The rethrown exception keeps the same message and carries the original as its
 				// inner exception, so the stack trace stays reachable.
-				throw new Exception(exx.Message + "",exx);
+				throw new Exception(exx.Message, exx);
 			}
 		}
 
@@ -53,7 +53,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
 			catch (Exception exx)
 			{
 				FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
-				throw new Exception(exx.Message + "",exx);
+				throw new Exception(exx.Message, exx);
 			}
 		}
 
@@ -68,7 +68,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
 				// The value being set is written into the message label as well as the link, item
 				// and instance.
 				FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
-				throw new Exception(exx.Message + "",exx);
+				throw new Exception(exx.Message, exx);
 			}
 		}
 
@@ -84,7 +84,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
 				// The screen XML is read through OuterXml here, so the reported label includes the
 				// whole node text.
 				FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
-				throw new Exception(exx.Message + "",exx);
+				throw new Exception(exx.Message, exx);
 			}
 		}
 
@@ -99,7 +99,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
 			catch (Exception exx)
 			{
 				FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", exx.Message);
-				throw new Exception(exx.Message + "", exx);
+				throw new Exception(exx.Message, exx);
 			}
 		}
 
@@ -117,7 +117,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
 			catch (Exception exx)
 			{
 				FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
-				throw new Exception(exx.Message + "",exx);
+				throw new Exception(exx.Message, exx);
 			}
 		}
 
@@ -132,7 +132,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
 			catch (Exception exx)
 			{
 				FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exx.Message);
-				throw new Exception(exx.Message + "",exx);
+				throw new Exception(exx.Message, exx);
 			}
 		}
 
@@ -150,7 +150,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
 			catch (Exception exx)
 			{
 				FillMessageObject("ep_ui_prf : PreProcess1()", "ILBO0011", exx.Message);
-				throw new Exception(exx.Message + "", exx);
+				throw new Exception(exx.Message, exx);
 			}
 		}
 
@@ -164,7 +164,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
 			catch (Exception exx)
 			{
 				FillMessageObject("ep_ui_prf : PreProcess2()", "ILBO0012", exx.Message);
-				throw new Exception(exx.Message + "", exx);
+				throw new Exception(exx.Message, exx);
 			}
 		}
 
@@ -178,7 +178,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
 			catch (Exception exx)
 			{
 				FillMessageObject("ep_ui_prf : PreProcess3()", "ILBO0013", exx.Message);
-				throw new Exception(exx.Message + "", exx);
+				throw new Exception(exx.Message, exx);
 			}
 		}
 
@@ -191,7 +191,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
 			catch (Exception exx)
 			{
 				FillMessageObject("ep_ui_prf : ResetControls()", "ILBO0002", exx.Message);
-				throw new Exception(exx.Message + "",exx);
+				throw new Exception(exx.Message, exx);
 			}
 		}
 
@@ -204,7 +204,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
 			catch (Exception exx)
 			{
 				FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
-				throw new Exception(exx.Message + "",exx);
+				throw new Exception(exx.Message, exx);
 			}
 		}
 
@@ -219,7 +219,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
 			catch (Exception exx)
 			{
 				FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
-				throw new Exception(exx.Message + "",exx);
+				throw new Exception(exx.Message, exx);
 			}
 		}
 
@@ -234,7 +234,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
 			catch (Exception exx)
 			{
 				FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", exx.Message);
-				throw new Exception(exx.Message + "",exx);
+				throw new Exception(exx.Message, exx);
 			}
 		}
 
@@ -249,7 +249,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
 				// The context value is concatenated directly, so its ToString form appears in the
 				// message.
 				FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
-				throw new Exception(exx.Message + "",exx);
+				throw new Exception(exx.Message, exx);
 			}
 		}
 
@@ -267,7 +267,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
 			catch (Exception exx)
 			{
 				FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message);
-				throw new Exception(exx.Message + "", exx);
+				throw new Exception(exx.Message, exx);
 			}
 		}
 
@@ -293,7 +293,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             {
                 // No message is added here, unlike in the other hooks, so a failure in a
                 // constructor hook only propagates.
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
 
@@ -308,7 +308,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             }
             catch (Exception exx)
             {
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
         public bool Constructor_After_AddViewInfo(ref Dictionary<string, object> htContextItems)
@@ -321,7 +321,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             }
             catch (Exception exx)
             {
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
 
@@ -335,7 +335,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             }
             catch (Exception exx)
             {
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
         public bool Constructor_After_InitializeControls(ref Dictionary<string, object> htContextItems)
@@ -348,7 +348,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             }
             catch (Exception exx)
             {
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
 
@@ -362,7 +362,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             }
             catch (Exception exx)
             {
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
         public bool Constructor_End(ref Dictionary<string, object> htContextItems)
@@ -375,7 +375,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             }
             catch (Exception exx)
             {
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
 
@@ -389,7 +389,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             }
             catch (Exception exx)
             {
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
         #endregion
@@ -407,7 +407,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : InitializeControls()", "ILBO0001", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
 
@@ -420,7 +420,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : InitializeControls()", "ILBO0001", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
         public void InitializeControls_End(ref Dictionary<string, object> htContextItems)
@@ -433,7 +433,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : InitializeControls()", "ILBO0001", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
 
@@ -446,7 +446,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : InitializeControls()", "ILBO0001", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
 
@@ -464,7 +464,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exxx)
             {
                 FillMessageObject("rtclmrmclvepardtle : InitializeControls()", "ILBO0001", exxx.Message);
-                throw new Exception(exxx.Message + "", exxx);
+                throw new Exception(exxx.Message, exxx);
             }
         }
 
@@ -477,7 +477,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exxx)
             {
                 FillMessageObject("rtclmrmclvepardtle : InitializeControls()", "ILBO0001", exxx.Message);
-                throw new Exception(exxx.Message + "", exxx);
+                throw new Exception(exxx.Message, exxx);
             }
         }
 
@@ -493,7 +493,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : ResetControls()", "ILBO0002", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
 
@@ -506,7 +506,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : ResetControls()", "ILBO0002", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
         public void ResetControls_End(ref Dictionary<string, object> htContextItems)
@@ -518,7 +518,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : ResetControls()", "ILBO0002", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
 
@@ -531,7 +531,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : ResetControls()", "ILBO0002", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
         public void ResetControls_ErrHdlr(ref Dictionary<string, object> htContextItems, ref Exception exx)
@@ -543,7 +543,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exxx)
             {
                 FillMessageObject("rtclmrmclvepardtle : ResetControls()", "ILBO0002", exxx.Message);
-                throw new Exception(exxx.Message + "", exxx);
+                throw new Exception(exxx.Message, exxx);
             }
         }
 
@@ -556,7 +556,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exxx)
             {
                 FillMessageObject("rtclmrmclvepardtle : ResetControls()", "ILBO0002", exxx.Message);
-                throw new Exception(exxx.Message + "", exxx);
+                throw new Exception(exxx.Message, exxx);
             }
         }
 
@@ -574,7 +574,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : AddViewInfo()", "ILBO0003", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
 
@@ -587,7 +587,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : AddViewInfo()", "ILBO0003", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
         public void AddViewInfo_After_Context(ref Dictionary<string, object> htContextItems, ref ISessionManager ISManager, ref IContext ISMContext)
@@ -601,7 +601,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : AddViewInfo()", "ILBO0003", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
 
@@ -614,7 +614,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : AddViewInfo()", "ILBO0003", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
         public void AddViewInfo_End(ref Dictionary<string, object> htContextItems, ref ISessionManager ISManager, ref IContext ISMContext)
@@ -627,7 +627,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : AddViewInfo()", "ILBO0003", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
 
@@ -640,7 +640,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : AddViewInfo()", "ILBO0003", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
         public void AddViewInfo_ErrHdlr(ref Dictionary<string, object> htContextItems, ref ISessionManager ISManager, ref IContext ISMContext, ref Exception exx)
@@ -653,7 +653,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exxx)
             {
                 FillMessageObject("rtclmrmclvepardtle : AddViewInfo()", "ILBO0003", exxx.Message);
-                throw new Exception(exxx.Message + "", exxx);
+                throw new Exception(exxx.Message, exxx);
             }
         }
 
@@ -666,7 +666,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exxx)
             {
                 FillMessageObject("rtclmrmclvepardtle : AddViewInfo()", "ILBO0003", exxx.Message);
-                throw new Exception(exxx.Message + "", exxx);
+                throw new Exception(exxx.Message, exxx);
             }
         }
         public IControl GetControl_Start(ref Dictionary<string, object> htContextItems, ref string sControlID)
@@ -683,7 +683,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
 
@@ -700,7 +700,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
         public IControl GetControl_End(ref Dictionary<string, object> htContextItems, ref string sControlID)
@@ -715,7 +715,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
 
@@ -731,7 +731,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
         public IControl GetControl_ErrHdlr(ref Dictionary<string, object> htContextItems, ref string sControlID,ref Exception exx)
@@ -747,7 +747,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exxx)
             {
                 FillMessageObject("rtclmrmclvepardtle : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exxx.Message);
-                throw new Exception(exxx.Message + "", exxx);
+                throw new Exception(exxx.Message, exxx);
             }
         }
 
@@ -760,7 +760,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exxx)
             {
                 FillMessageObject("rtclmrmclvepardtle : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exxx.Message);
-                throw new Exception(exxx.Message + "", exxx);
+                throw new Exception(exxx.Message, exxx);
             }
         }
 
@@ -781,7 +781,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
 
@@ -794,7 +794,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
         public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems)
@@ -809,7 +809,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
 
@@ -824,7 +824,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
         public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems,ref Exception exx)
@@ -840,7 +840,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exxx)
             {
                 FillMessageObject("rtclmrmclvepardtle : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exxx.Message);
-                throw new Exception(exxx.Message + "", exxx);
+                throw new Exception(exxx.Message, exxx);
             }
         }
 
@@ -856,7 +856,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exxx)
             {
                 FillMessageObject("rtclmrmclvepardtle : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exxx.Message);
-                throw new Exception(exxx.Message + "", exxx);
+                throw new Exception(exxx.Message, exxx);
             }
         }
 
@@ -874,7 +874,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
 
@@ -887,7 +887,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
         public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, object> htContextItems)
@@ -901,7 +901,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
 
@@ -915,7 +915,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
         public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, object> htContextItems, ref Exception exx)
@@ -931,7 +931,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exxx)
             {
                 FillMessageObject("rtclmrmclvepardtle : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exxx.Message);
-                throw new Exception(exxx.Message + "", exxx);
+                throw new Exception(exxx.Message, exxx);
             }
         }
 
@@ -944,7 +944,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exxx)
             {
                 FillMessageObject("rtclmrmclvepardtle : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exxx.Message);
-                throw new Exception(exxx.Message + "", exxx);
+                throw new Exception(exxx.Message, exxx);
             }
         }
 
@@ -958,7 +958,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             {
 
                 FillMessageObject("rtclmrmclvepardtle : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
 
         }
@@ -973,7 +973,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             {
 
                 FillMessageObject("rtclmrmclvepardtle : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
 
         }
@@ -988,7 +988,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             {
                
                 FillMessageObject("rtclmrmclvepardtle : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
-                throw new Exception(exx.Message + "",exx);
+                throw new Exception(exx.Message, exx);
             }
 
         }
@@ -1003,7 +1003,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             {
 
                 FillMessageObject("rtclmrmclvepardtle : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
 
         }
@@ -1020,7 +1020,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
 
         }
@@ -1034,7 +1034,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
 
         }
@@ -1053,7 +1053,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
 
@@ -1067,7 +1067,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
         /// <summary>
@@ -1294,7 +1294,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
-                throw new Exception(exx.Message + "",exx);
+                throw new Exception(exx.Message, exx);
             }
 
         }
@@ -1308,7 +1308,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
 
         }
@@ -1325,7 +1325,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
-                throw new Exception(exx.Message + "",exx);
+                throw new Exception(exx.Message, exx);
             }
 
         }
@@ -1339,7 +1339,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
 
         }
@@ -1353,7 +1353,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
-                throw new Exception(exx.Message + "",exx);
+                throw new Exception(exx.Message, exx);
             }
 
         }
@@ -1367,7 +1367,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
 
         }
@@ -1380,7 +1380,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exxx)
             {
                 FillMessageObject("rtclmrmclvepardtle : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exxx.Message);
-                throw new Exception(exxx.Message + "", exxx);
+                throw new Exception(exxx.Message, exxx);
             }
         }
 
@@ -1393,7 +1393,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exxx)
             {
                 FillMessageObject("rtclmrmclvepardtle : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exxx.Message);
-                throw new Exception(exxx.Message + "", exxx);
+                throw new Exception(exxx.Message, exxx);
             }
         }
         /// <summary>
@@ -1410,7 +1410,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : PreProcess1()", "ILBO0011", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
 
@@ -1425,7 +1425,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : PreProcess1()", "ILBO0011", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
         public bool PreProcess1_End(ref Dictionary<string, object> htContextItems)
@@ -1439,7 +1439,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : PreProcess1()", "ILBO0011", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
 
@@ -1454,7 +1454,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : PreProcess1()", "ILBO0011", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
         public bool PreProcess1_ErrHdlr(ref Dictionary<string, object> htContextItems, ref Exception ex)
@@ -1468,7 +1468,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : PreProcess1()", "ILBO0011", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
 
@@ -1483,7 +1483,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : PreProcess1()", "ILBO0011", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
         public bool PreProcess2_Start(ref Dictionary<string, object> htContextItems)
@@ -1496,7 +1496,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : PreProcess2()", "ILBO0012", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
 
@@ -1509,7 +1509,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : PreProcess2()", "ILBO0012", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
 
@@ -1524,7 +1524,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : PreProcess2()", "ILBO0012", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
 
@@ -1537,7 +1537,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : PreProcess2()", "ILBO0012", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
         public bool PreProcess2_End(ref Dictionary<string, object> htContextItems)
@@ -1551,7 +1551,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : PreProcess2()", "ILBO0012", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
 
@@ -1564,7 +1564,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : PreProcess2()", "ILBO0012", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
         public bool PreProcess2_ErrHdlr(ref Dictionary<string, object> htContextItems, ref Exception ex)
@@ -1578,7 +1578,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : PreProcess2()", "ILBO0012", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
 
@@ -1591,7 +1591,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch(Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : PreProcess2()", "ILBO0012", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
         public bool PreProcess3_Start(ref Dictionary<string, object> htContextItems)
@@ -1604,7 +1604,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : PreProcess3()", "ILBO0013", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
 
@@ -1617,7 +1617,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : PreProcess3()", "ILBO0013", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
 
@@ -1632,7 +1632,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : PreProcess3()", "ILBO0013", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
 
@@ -1645,7 +1645,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : PreProcess3()", "ILBO0013", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
         public bool PreProcess3_End(ref Dictionary<string, object> htContextItems)
@@ -1659,7 +1659,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : PreProcess3()", "ILBO0013", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
 
@@ -1672,7 +1672,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : PreProcess3()", "ILBO0013", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
         public bool PreProcess3_ErrHdlr(ref Dictionary<string, object> htContextItems, ref Exception ex)
@@ -1686,7 +1686,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : PreProcess3()", "ILBO0013", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
 
@@ -1699,7 +1699,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : PreProcess3()", "ILBO0013", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
         public object GetContextValue_Start(ref string sContextName, ref Dictionary<string, object> htContextItems)
@@ -1716,7 +1716,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
 
 
@@ -1731,7 +1731,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
         public object GetContextValue_End(ref string sContextName, ref Dictionary<string, object> htContextItems)
@@ -1745,7 +1745,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
 
@@ -1759,7 +1759,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
         public object GetContextValue_ErrHdlr(ref string sContextName, ref Dictionary<string, object> htContextItems, ref Exception ex)
@@ -1774,7 +1774,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
 
@@ -1788,7 +1788,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
         /// <summary>
@@ -1804,7 +1804,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
 
@@ -1818,7 +1818,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
         public void SetContextValue_End(ref string sContextName, ref object sContextValue, ref Dictionary<string, object> htContextItems)
@@ -1830,7 +1830,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
 
@@ -1843,7 +1843,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
         public void SetContextValue_ErrHdlr(ref string sContextName, ref object sContextValue, ref Dictionary<string, object> htContextItems, ref Exception ex)
@@ -1856,7 +1856,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
-                throw new Exception(exx.Message + "",exx);
+                throw new Exception(exx.Message, exx);
             }
         }
 
@@ -1869,7 +1869,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
         /// <summary>
@@ -1886,7 +1886,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
-                throw new Exception(exx.Message + "",exx);
+                throw new Exception(exx.Message, exx);
             }
         }
 
@@ -1899,7 +1899,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
         public void GetScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems)
@@ -1912,7 +1912,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
-                throw new Exception(exx.Message + "",exx);
+                throw new Exception(exx.Message, exx);
             }
         }
 
@@ -1925,7 +1925,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
         public void GetScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems, ref Exception ex)
@@ -1939,7 +1939,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
-                throw new Exception(exx.Message + "",exx);
+                throw new Exception(exx.Message, exx);
             }
         }
 
@@ -1952,7 +1952,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
         /// <summary>
@@ -1968,7 +1968,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
-                throw new Exception(exx.Message + "",exx);
+                throw new Exception(exx.Message, exx);
             }
 
         }
@@ -1982,7 +1982,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
 
         }
@@ -1995,7 +1995,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
-                throw new Exception(exx.Message + "",exx);
+                throw new Exception(exx.Message, exx);
             }
         }
         /// <summary>
@@ -2012,7 +2012,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", exx.Message);
-                throw new Exception(exx.Message + "",exx);
+                throw new Exception(exx.Message, exx);
             }
         }
 
@@ -2028,7 +2028,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
 
@@ -2042,7 +2042,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
 
@@ -2059,7 +2059,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
 
@@ -2073,7 +2073,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
 
@@ -2089,7 +2089,7 @@ public class UiProfileIlbo : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIl
             catch (Exception exx)
             {
                 FillMessageObject("rtclmrmclvepardtle : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", exx.Message);
-                throw new Exception(exx.Message + "", exx);
+                throw new Exception(exx.Message, exx);
             }
         }
         #endregion
